@@ -1,0 +1,6 @@
+namespace Obsalin
+{
+public partial class FrmWelvaDorSetting : Sunny.UI.UIEditForm
+{
+}
+}

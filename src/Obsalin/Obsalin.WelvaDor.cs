@@ -1,0 +1,212 @@
+namespace Obsalin
+{
+    /// <summary>
+    /// A plain holder with no validation: every setter stores whatever it is given, and unset
+    /// members stay at their defaults (null strings, zero numbers).
+    /// </summary>
+    public class ZooplaCoUkUserImages
+    {
+        /// <summary>
+        /// Hiding the backing fields from the debugger keeps each value shown once, under its
+        /// property, instead of twice.
+        /// </summary>
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        private string externalId;
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        private int imageHeight;
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        private long imageId;
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        private string imageUrl;
+        public string external_id
+        {
+            get
+            {
+                return externalId;
+            }
+
+            set
+            {
+                this.externalId = value;
+            }
+        }
+
+        /// <summary>
+        /// Any int is accepted, including zero or negative, so callers must check the height before
+        /// using it for layout.
+        /// </summary>
+        public int height
+        {
+            get
+            {
+                return imageHeight;
+            }
+
+            set
+            {
+                this.imageHeight = value;
+            }
+        }
+
+        /// <summary>
+        /// A 64-bit id; zero also means it was never set, so zero alone cannot tell an unset id
+        /// from a real one.
+        /// </summary>
+        public long id
+        {
+            get
+            {
+                return imageId;
+            }
+
+            set
+            {
+                this.imageId = value;
+            }
+        }
+
+        public string url
+        {
+            get
+            {
+                return imageUrl;
+            }
+
+            set
+            {
+                this.imageUrl = value;
+            }
+        }
+    }
+
+    /// <summary>
+    /// Each part of the address is free text with no format check, so a postcode or state may be
+    /// null, empty or in any shape.
+    /// </summary>
+    public class ZooplaCoUkShowroomAddress
+    {
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        private string pincode;
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        private string line1;
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        private string line2;
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        private string localityName;
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        private string cityName;
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        private string stateName;
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        private string latitudeValue;
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        private string longitudeValue;
+        public string Pincode
+        {
+            get
+            {
+                return pincode;
+            }
+
+            set
+            {
+                this.pincode = value;
+            }
+        }
+
+        public string addressLine1
+        {
+            get
+            {
+                return line1;
+            }
+
+            set
+            {
+                this.line1 = value;
+            }
+        }
+
+        public string addressLine2
+        {
+            get
+            {
+                return line2;
+            }
+
+            set
+            {
+                this.line2 = value;
+            }
+        }
+
+        public string locality
+        {
+            get
+            {
+                return localityName;
+            }
+
+            set
+            {
+                this.localityName = value;
+            }
+        }
+
+        public string city
+        {
+            get
+            {
+                return cityName;
+            }
+
+            set
+            {
+                this.cityName = value;
+            }
+        }
+
+        public string state
+        {
+            get
+            {
+                return stateName;
+            }
+
+            set
+            {
+                this.stateName = value;
+            }
+        }
+
+        /// <summary>
+        /// Coordinates stay as strings and are never parsed here, so non-numeric text passes
+        /// through and callers must parse and handle failure themselves.
+        /// </summary>
+        public string latitude
+        {
+            get
+            {
+                return latitudeValue;
+            }
+
+            set
+            {
+                this.latitudeValue = value;
+            }
+        }
+
+        public string longitude
+        {
+            get
+            {
+                return longitudeValue;
+            }
+
+            set
+            {
+                this.longitudeValue = value;
+            }
+        }
+    }
+}

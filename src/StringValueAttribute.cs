@@ -1,0 +1,7 @@
+/// <summary>
+/// Without AttributeUsage, this fits any target, once per element.
+/// </summary>
+internal class StringValueAttribute:System.Attribute
+{
+    public  StringValueAttribute(string value){}
+}
