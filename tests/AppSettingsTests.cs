@@ -1,0 +1,17 @@
+using Obsalin;
+using Xunit;
+
+public class AppSettingsTests
+{
+    [Fact]
+    public void DefaultsAreEmptyCredentialsAndOneToFiveSecondIntervals()
+    {
+        var cfg = new AppSettings();
+
+        Assert.Equal("", cfg.Username);
+        Assert.Equal("", cfg.Password);
+        Assert.False(cfg.IsSaveOnlyHasPhone);
+        Assert.Equal(new[] { 1, 5, 1, 5, 1, 5 }, new[] { cfg.IntervalListMin, cfg.IntervalListMax,
+            cfg.IntervalNextPageMin, cfg.IntervalNextPageMax, cfg.IntervalDetailMin, cfg.IntervalDetailMax });
+    }
+}
