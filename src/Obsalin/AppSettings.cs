@@ -2,54 +2,41 @@ using System.Diagnostics;
 
 namespace Obsalin
 {
-    // Token: 0x02000004 RID: 4
     public class AppSettings
     {
-        // Token: 0x0400000E RID: 14
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private string bo;
 
-        // Token: 0x0400000F RID: 15
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private string bp;
 
-        // Token: 0x04000010 RID: 16
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private string bq;
 
-        // Token: 0x04000011 RID: 17
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private string br;
 
-        // Token: 0x04000012 RID: 18
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private bool bs;
 
-        // Token: 0x04000013 RID: 19
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private int bt;
 
-        // Token: 0x04000014 RID: 20
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private int bu;
 
-        // Token: 0x04000015 RID: 21
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private int bv;
 
-        // Token: 0x04000016 RID: 22
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private int bw;
 
-        // Token: 0x04000017 RID: 23
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private int bx;
 
-        // Token: 0x04000018 RID: 24
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private int bz;
 
-        // Token: 0x04000019 RID: 25
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private string ca;
 

@@ -2,66 +2,50 @@ using System.Diagnostics;
 
 namespace Obsalin
 {
-    // Token: 0x0200002B RID: 43
     public class ZooplaCoUkUserData
     {
-        // Token: 0x040002B7 RID: 695
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private string cc;
 
-        // Token: 0x040002B8 RID: 696
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private bool cd;
 
-        // Token: 0x040002B9 RID: 697
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private bool ce;
 
-        // Token: 0x040002BA RID: 698
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private int cf;
 
-        // Token: 0x040002BB RID: 699
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private ZooplaCoUkUserImages[] cg;
 
-        // Token: 0x040002BC RID: 700
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private bool ch;
 
-        // Token: 0x040002BD RID: 701
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private bool ci;
 
-        // Token: 0x040002BE RID: 702
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private bool cj;
 
-        // Token: 0x040002BF RID: 703
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private string ck;
 
-        // Token: 0x040002C0 RID: 704
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private object cl;
 
-        // Token: 0x040002C1 RID: 705
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private string cm;
 
-        // Token: 0x040002C2 RID: 706
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private bool cn;
 
-        // Token: 0x040002C3 RID: 707
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private string co;
 
-        // Token: 0x040002C4 RID: 708
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private ZooplaCoUkShowroomAddress cp;
 
-        // Token: 0x040002C5 RID: 709
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private string cq;
 
