@@ -5,111 +5,111 @@ namespace Obsalin
     public class AppSettings
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string bo;
+        private string phoneFormat;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string bp;
+        private string filterPhoneInitial;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string bq;
+        private string username;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string br;
+        private string password;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool bs;
+        private bool isSaveOnlyHasPhone;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int bt;
+        private int intervalListMin;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int bu;
+        private int intervalListMax;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int bv;
+        private int intervalNextPageMin;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int bw;
+        private int intervalNextPageMax;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int bx;
+        private int intervalDetailMin;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int bz;
+        private int intervalDetailMax;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string ca;
+        private string filterUrls;
 
         public string PhoneFormat
         {
-            get { return bo; }
-            set { bo = value; }
+            get { return phoneFormat; }
+            set { phoneFormat = value; }
         }
 
         public string FilterPhoneInitial
         {
-            get { return bp; }
-            set { bp = value; }
+            get { return filterPhoneInitial; }
+            set { filterPhoneInitial = value; }
         }
 
         public string Username
         {
-            get { return bq; }
-            set { bq = value; }
+            get { return username; }
+            set { username = value; }
         }
 
         public string Password
         {
-            get { return br; }
-            set { br = value; }
+            get { return password; }
+            set { password = value; }
         }
 
         public bool IsSaveOnlyHasPhone
         {
-            get { return bs; }
-            set { bs = value; }
+            get { return isSaveOnlyHasPhone; }
+            set { isSaveOnlyHasPhone = value; }
         }
 
         public int IntervalListMin
         {
-            get { return bt; }
-            set { bt = value; }
+            get { return intervalListMin; }
+            set { intervalListMin = value; }
         }
 
         public int IntervalListMax
         {
-            get { return bu; }
-            set { bu = value; }
+            get { return intervalListMax; }
+            set { intervalListMax = value; }
         }
 
         public int IntervalNextPageMin
         {
-            get { return bv; }
-            set { bv = value; }
+            get { return intervalNextPageMin; }
+            set { intervalNextPageMin = value; }
         }
 
         public int IntervalNextPageMax
         {
-            get { return bw; }
-            set { bw = value; }
+            get { return intervalNextPageMax; }
+            set { intervalNextPageMax = value; }
         }
 
         public int IntervalDetailMin
         {
-            get { return bx; }
-            set { bx = value; }
+            get { return intervalDetailMin; }
+            set { intervalDetailMin = value; }
         }
 
         public int IntervalDetailMax
         {
-            get { return bz; }
-            set { bz = value; }
+            get { return intervalDetailMax; }
+            set { intervalDetailMax = value; }
         }
 
         public string FilterUrls
         {
-            get { return ca; }
-            set { ca = value; }
+            get { return filterUrls; }
+            set { filterUrls = value; }
         }
 
         public AppSettings()

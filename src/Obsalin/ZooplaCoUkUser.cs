@@ -5,12 +5,12 @@ namespace Obsalin
     public class ZooplaCoUkUser
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private ZooplaCoUkUserData cb;
+        private ZooplaCoUkUserData userData;
 
         public ZooplaCoUkUserData data
         {
-            get { return cb; }
-            set { cb = value; }
+            get { return userData; }
+            set { userData = value; }
         }
     }
 }

@@ -5,138 +5,138 @@ namespace Obsalin
     public class ZooplaCoUkUserData
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string cc;
+        private string aboutText;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool cd;
+        private bool isAnonymous;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool ce;
+        private bool hasPhone;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int cf;
+        private int userId;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private ZooplaCoUkUserImages[] cg;
+        private ZooplaCoUkUserImages[] userImages;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool ch;
+        private bool isBanned;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool ci;
+        private bool isBusiness;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool cj;
+        private bool isPhoneVisible;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string ck;
+        private string language;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private object cl;
+        private object userLocations;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string cm;
+        private string userName;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool cn;
+        private bool nameProvided;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string co;
+        private string phoneNumber;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private ZooplaCoUkShowroomAddress cp;
+        private ZooplaCoUkShowroomAddress showroomAddress;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string cq;
+        private string verificationStatus;
 
         public string about
         {
-            get { return cc; }
-            set { cc = value; }
+            get { return aboutText; }
+            set { aboutText = value; }
         }
 
         public bool anonymous
         {
-            get { return cd; }
-            set { cd = value; }
+            get { return isAnonymous; }
+            set { isAnonymous = value; }
         }
 
         public bool has_phone
         {
-            get { return ce; }
-            set { ce = value; }
+            get { return hasPhone; }
+            set { hasPhone = value; }
         }
 
         public int id
         {
-            get { return cf; }
-            set { cf = value; }
+            get { return userId; }
+            set { userId = value; }
         }
 
         public ZooplaCoUkUserImages[] images
         {
-            get { return cg; }
-            set { cg = value; }
+            get { return userImages; }
+            set { userImages = value; }
         }
 
         public bool is_banned
         {
-            get { return ch; }
-            set { ch = value; }
+            get { return isBanned; }
+            set { isBanned = value; }
         }
 
         public bool is_business
         {
-            get { return ci; }
-            set { ci = value; }
+            get { return isBusiness; }
+            set { isBusiness = value; }
         }
 
         public bool is_phone_visible
         {
-            get { return cj; }
-            set { cj = value; }
+            get { return isPhoneVisible; }
+            set { isPhoneVisible = value; }
         }
 
         public string lang
         {
-            get { return ck; }
-            set { ck = value; }
+            get { return language; }
+            set { language = value; }
         }
 
         public object locations
         {
-            get { return cl; }
-            set { cl = value; }
+            get { return userLocations; }
+            set { userLocations = value; }
         }
 
         public string name
         {
-            get { return cm; }
-            set { cm = value; }
+            get { return userName; }
+            set { userName = value; }
         }
 
         public bool name_provided
         {
-            get { return cn; }
-            set { cn = value; }
+            get { return nameProvided; }
+            set { nameProvided = value; }
         }
 
         public string phone
         {
-            get { return co; }
-            set { co = value; }
+            get { return phoneNumber; }
+            set { phoneNumber = value; }
         }
 
         public ZooplaCoUkShowroomAddress showroom_address
         {
-            get { return cp; }
-            set { cp = value; }
+            get { return showroomAddress; }
+            set { showroomAddress = value; }
         }
 
         public string verification_status
         {
-            get { return cq; }
-            set { cq = value; }
+            get { return verificationStatus; }
+            set { verificationStatus = value; }
         }
     }
 }
